@@ -1,0 +1,18 @@
+using System;
+
+namespace ZENVELIX.AttendanceSvc.AttendanceRegister.DailyAttendance.TimeLogs.Attendance;
+
+/// <summary>
+/// Capture details for entries added through a file upload.
+/// </summary>
+public class FileUpload
+{
+    // Added by
+    public Guid UserId { get; set; }
+
+    public String UserName { get; set; }
+
+    public String GeoLocation { get; set; }
+
+    public String IPAddress { get; set; }
+}

@@ -44,17 +44,17 @@ public class DayWiseODRequest
         {
             case DaySessionTypeEnum.FullDay:
                 break;
-            // For a half day the half part is set to FullDay and only the quarter part is taken
+            // For a half day the quarter part is set to FullDay and only the half part is taken
             // from the input.
             case DaySessionTypeEnum.HalfDay:
-                Session.QuarterDaySessionPart = daySessionDetails.QuarterDaySessionPart;
-                Session.HalfDaySessionPart = HalfDaySessionPartEnum.FullDay;
-                break;
-            // For a quarter day the quarter part is set to FullDay and only the half part is taken
-            // from the input.
-            case DaySessionTypeEnum.QuarterDay:
                 Session.HalfDaySessionPart = daySessionDetails.HalfDaySessionPart;
                 Session.QuarterDaySessionPart = QuarterDaySessionPartEnum.FullDay;
+                break;
+            // For a quarter day the half part is set to FullDay and only the quarter part is taken
+            // from the input.
+            case DaySessionTypeEnum.QuarterDay:
+                Session.QuarterDaySessionPart = daySessionDetails.QuarterDaySessionPart;
+                Session.HalfDaySessionPart = HalfDaySessionPartEnum.FullDay;
                 break;
             // Hourly requests set both parts to FullDay, since time ranges are held elsewhere.
             case DaySessionTypeEnum.Hourly:

@@ -30,8 +30,6 @@ public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResou
 /// </summary>
 public class LocalizationResource
 {
-    public Type ResourceType { get; }
-
     public string ResourceName { get; }
 
     public string DefaultCultureName { get; }
@@ -42,7 +40,6 @@ public class LocalizationResource
 
     public LocalizationResource(Type resourceType, string defaultCultureName)
     {
-        ResourceType = resourceType;
         ResourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? resourceType.FullName!;
         DefaultCultureName = defaultCultureName;
     }
